@@ -3,6 +3,10 @@ using UnityEngine.Video;
 
 public partial class playWhenPressed : MonoBehaviour
 {
+    private bool screenTouched;
+    private GameObject playButtonObject;
+    private GameObject targetObject;
+
     /// <summary>
     /// Looks up the playButton and Cube objects by name once; if either is absent, Update fails on
     /// every frame.

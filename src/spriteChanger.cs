@@ -3,6 +3,12 @@ using UnityEngine.Video;
 
 public partial class spriteChanger : MonoBehaviour
 {
+    private string spriteNames;
+    private int indexCount;
+    private GameObject spriteObject;
+    private SpriteRenderer spriteR;
+    private Sprite[] sprites;
+
     public spriteChanger()
     {
         spriteNames = "video_secuence";
