@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.Video;
 
-public partial class playWhenPressed : MonoBehaviour
+public class playWhenPressed : MonoBehaviour
 {
     private bool screenTouched;
     private GameObject playButtonObject;

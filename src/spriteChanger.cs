@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.Video;
 
-public partial class spriteChanger : MonoBehaviour
+public class spriteChanger : MonoBehaviour
 {
     private string spriteNames;
     private int indexCount;
